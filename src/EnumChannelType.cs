@@ -1,0 +1,11 @@
+/// <summary>
+/// Distribution channels the game can be built for.
+/// </summary>
+public enum EnumChannelType
+{
+    YAD,
+    YIV,
+
+    BABYGAMES,
+    BESTGAMES,
+}
