@@ -155,7 +155,6 @@ public class managergaming : MonoBehaviour
             }
             else
             {
-                PlayerPrefs.SetInt("isPlaySound", isPlay);
                 Button[] array3 = FindObjectsOfType<Button>();
                 foreach (Button button3 in array3)
                 {

@@ -172,6 +172,18 @@ public class GameTests
     }
 
     [Fact]
+    public void SilencedGameStaysSilentAfterNextWithNoInterstitial()
+    {
+        launch(6);
+        Program.Play("click sound");
+        complete();
+        fixRoll(roll => roll > 51);
+        Program.Play("click next");
+        Assert.Equal(1, PlayerPrefs.GetInt("isPlaySound"));
+        Assert.Same(Program.parametre.soundoff, Program.parametre.soundimage.sprite);
+    }
+
+    [Fact]
     public void RewardedHintShowsOutlinesOnlyWhenWatched()
     {
         launch(5);
