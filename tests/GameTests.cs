@@ -164,21 +164,12 @@ public class GameTests
         Assert.False(GameDateManager.instance.isShowNextAd);
 
         output.lastAd = null;
+        Program.Play("click sound");
         complete();
         fixRoll(roll => roll > 51);
         Program.Play("click next");
         Assert.Null(output.lastAd);
         Assert.False(GameDateManager.instance.isShowNextAd);
-    }
-
-    [Fact]
-    public void SilencedGameStaysSilentAfterNextWithNoInterstitial()
-    {
-        launch(6);
-        Program.Play("click sound");
-        complete();
-        fixRoll(roll => roll > 51);
-        Program.Play("click next");
         Assert.Equal(1, PlayerPrefs.GetInt("isPlaySound"));
         Assert.Same(Program.parametre.soundoff, Program.parametre.soundimage.sprite);
     }
