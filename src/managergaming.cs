@@ -192,7 +192,7 @@ public class managergaming : MonoBehaviour
         // because nothing here clamps it.
         numcurrentlvl = PlayerPrefs.GetInt("currentlvl", 0);
         // Both branches activate the saved level and show its number sprite. The zero branch sets
-        // index 0 directly instead of calling voidchangemunlvl, with the same result.
+        // the sprite directly instead of calling voidchangemunlvl, with the same result.
         if (numcurrentlvl != 0)
         {
             lvls[numcurrentlvl].SetActive(true);
@@ -201,9 +201,9 @@ public class managergaming : MonoBehaviour
         }
         else
         {
-            lvls[0].SetActive(true);
-            currentlvl = lvls[0];
-            numoflvl.sprite = lvlnum[0];
+            lvls[numcurrentlvl].SetActive(true);
+            currentlvl = lvls[numcurrentlvl];
+            numoflvl.sprite = lvlnum[numcurrentlvl];
         }
     }
 
@@ -257,9 +257,8 @@ public class managergaming : MonoBehaviour
     }
 
     /// <summary>
-    /// Every branch below does the same thing and differs only in the index, which always equals
-    /// numcurrentlvl. Levels 0 to 165 are covered. Any other value of numcurrentlvl does nothing,
-    /// so no completion can happen for it.
+    /// Every branch below does the same thing for its own level. Levels 0 to 165 are covered. Any
+    /// other value of numcurrentlvl does nothing, so no completion can happen for it.
     /// </summary>
     public void managercurrentlvl()
     {
@@ -273,7 +272,7 @@ public class managergaming : MonoBehaviour
                 // The level object's layout is fixed. Child 0 carries the SpriteRenderer that
                 // shows the picture, and child 1 holds the outline objects. The finished picture
                 // replaces child 0's sprite.
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[0];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 // The stars spawn at child 0 of child 1, the first outline. A level with no
                 // outline children fails here.
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
@@ -291,7 +290,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[1];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -302,7 +301,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[2];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -313,7 +312,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[3];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -324,7 +323,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[4];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -335,7 +334,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[5];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -346,7 +345,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[6];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -357,7 +356,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[7];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -368,7 +367,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[8];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -379,7 +378,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[9];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -390,7 +389,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[10];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -401,7 +400,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[11];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -412,7 +411,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[12];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -423,7 +422,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[13];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -434,7 +433,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[14];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -445,7 +444,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[15];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -456,7 +455,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[16];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -467,7 +466,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[17];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -478,7 +477,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[18];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -489,7 +488,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[19];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -500,7 +499,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[20];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -511,7 +510,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[21];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -522,7 +521,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[22];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -533,7 +532,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[23];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -544,7 +543,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[24];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -555,7 +554,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[25];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -566,7 +565,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[26];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -577,7 +576,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[27];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -588,7 +587,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[28];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -599,7 +598,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[29];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -610,7 +609,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[30];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -621,7 +620,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[31];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -632,7 +631,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[32];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -643,7 +642,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[33];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -654,7 +653,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[34];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -665,7 +664,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[35];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -676,7 +675,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[36];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -687,7 +686,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[37];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -698,7 +697,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[38];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -709,7 +708,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[39];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -720,7 +719,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[40];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -731,7 +730,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[41];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -742,7 +741,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[42];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -753,7 +752,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[43];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -764,7 +763,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[44];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -775,7 +774,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[45];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -786,7 +785,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[46];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -797,7 +796,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[47];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -808,7 +807,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[48];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -819,7 +818,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[49];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -830,7 +829,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[50];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -841,7 +840,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[51];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -852,7 +851,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[52];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -863,7 +862,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[53];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -874,7 +873,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[54];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -885,7 +884,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[55];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -896,7 +895,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[56];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -907,7 +906,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[57];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -918,7 +917,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[58];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -929,7 +928,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[59];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -940,7 +939,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[60];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -951,7 +950,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[61];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -962,7 +961,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[62];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -973,7 +972,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[63];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -984,7 +983,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[64];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -995,7 +994,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[65];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1006,7 +1005,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[66];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1017,7 +1016,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[67];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1028,7 +1027,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[68];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1039,7 +1038,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[69];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1050,7 +1049,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[70];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1061,7 +1060,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[71];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1072,7 +1071,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[72];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1083,7 +1082,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[73];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1094,7 +1093,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[74];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1105,7 +1104,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[75];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1116,7 +1115,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[76];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1127,7 +1126,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[77];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1138,7 +1137,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[78];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1149,7 +1148,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[79];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1160,7 +1159,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[80];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1171,7 +1170,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[81];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1182,7 +1181,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[82];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1193,7 +1192,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[83];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1204,7 +1203,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[84];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1215,7 +1214,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[85];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1226,7 +1225,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[86];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1237,7 +1236,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[87];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1248,7 +1247,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[88];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1259,7 +1258,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[89];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1270,7 +1269,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[90];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1281,7 +1280,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[91];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1292,7 +1291,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[92];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1303,7 +1302,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[93];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1314,7 +1313,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[94];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1325,7 +1324,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[95];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1336,7 +1335,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[96];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1347,7 +1346,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[97];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1358,7 +1357,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[98];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1369,7 +1368,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[99];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1380,7 +1379,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[100];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1391,7 +1390,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[101];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1402,7 +1401,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[102];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1413,7 +1412,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[103];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1424,7 +1423,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[104];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1435,7 +1434,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[105];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1446,7 +1445,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[106];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1457,7 +1456,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[107];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1468,7 +1467,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[108];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1479,7 +1478,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[109];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1490,7 +1489,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[110];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1501,7 +1500,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[111];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1512,7 +1511,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[112];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1523,7 +1522,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[113];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1534,7 +1533,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[114];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1545,7 +1544,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[115];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1556,7 +1555,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[116];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1567,7 +1566,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[117];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1578,7 +1577,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[118];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1589,7 +1588,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[119];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1600,7 +1599,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[120];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1611,7 +1610,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[121];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1622,7 +1621,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[122];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1633,7 +1632,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[123];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1644,7 +1643,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[124];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1655,7 +1654,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[125];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1666,7 +1665,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[126];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1677,7 +1676,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[127];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1688,7 +1687,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[128];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1699,7 +1698,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[129];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1710,7 +1709,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[130];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1721,7 +1720,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[131];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1732,7 +1731,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[132];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1743,7 +1742,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[133];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1754,7 +1753,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[134];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1765,7 +1764,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[135];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1776,7 +1775,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[136];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1787,7 +1786,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[137];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1798,7 +1797,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[138];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1809,7 +1808,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[139];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1820,7 +1819,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[140];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1831,7 +1830,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[141];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1842,7 +1841,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[142];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1853,7 +1852,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[143];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1864,7 +1863,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[144];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1875,7 +1874,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[145];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1886,7 +1885,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[146];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1897,7 +1896,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[147];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1908,7 +1907,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[148];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1919,7 +1918,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[149];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1930,7 +1929,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[150];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1941,7 +1940,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[151];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1952,7 +1951,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[152];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1963,7 +1962,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[153];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1974,7 +1973,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[154];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1985,7 +1984,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[155];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -1996,7 +1995,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[156];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2007,7 +2006,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[157];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2018,7 +2017,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[158];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2029,7 +2028,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[159];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2040,7 +2039,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[160];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2051,7 +2050,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[161];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2062,7 +2061,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[162];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2073,7 +2072,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[163];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2084,7 +2083,7 @@ public class managergaming : MonoBehaviour
         {
             if (numcurrenttruepos >= numposrequired[numcurrentlvl])
             {
-                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[164];
+                currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
                 Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
                 truelogo.SetActive(true);
                 FindObjectOfType<manageraudio>().play("2");
@@ -2095,7 +2094,7 @@ public class managergaming : MonoBehaviour
         {
             // The last level index, 165, tests the threshold in the else-if itself. Its effect is
             // the same as the other branches.
-            currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[165];
+            currentlvl.transform.GetChild(0).gameObject.GetComponent<SpriteRenderer>().sprite = completephotos[numcurrentlvl];
             Instantiate(particlestars, currentlvl.transform.GetChild(1).gameObject.transform.GetChild(0).gameObject.transform.position, Quaternion.identity);
             truelogo.SetActive(true);
             FindObjectOfType<manageraudio>().play("2");
