@@ -102,21 +102,17 @@ public class managergaming : MonoBehaviour
     {
         if (GameDateManager.instance.isShowNextAd)
         {
-            // UnityEngine.Random.Range with int arguments excludes the upper bound, so num is one
-            // of the 101 values 0 to 100. The test num <= 51 passes for 52 of them, so an
+            // UnityEngine.Random.Range with int arguments excludes the upper bound, so the roll is
+            // one of the 101 values 0 to 100. The test <= 51 passes for 52 of them, so an
             // interstitial is attempted about 51.5% of the times the flag is set.
-            int num = UnityEngine.Random.Range(0, 101);
-            if (num <= 51)
+            if (UnityEngine.Random.Range(0, 101) <= 51)
             {
                 // FindObjectsOfType returns only active objects. Buttons on inactive objects are
                 // neither disabled here nor re-enabled in afterShowAd.
-                Button[] array = FindObjectsOfType<Button>();
-                foreach (Button button in array)
+                foreach (Button button in FindObjectsOfType<Button>())
                 {
                     button.enabled = false;
                 }
-                AndroidAdapter instance = AndroidAdapter.instance;
-                AdapterListener adapterListener = new AdapterListener();
                 // Game time freezes for the length of the ad. "isPlaySound" is forced to 1 while
                 // the ad shows, and its earlier value is kept in isPlay.
                 Action beforeShowAd = delegate
@@ -131,10 +127,9 @@ public class managergaming : MonoBehaviour
                 {
                     Time.timeScale = 1f;
                     PlayerPrefs.SetInt("isPlaySound", isPlay);
-                    Button[] array2 = FindObjectsOfType<Button>();
-                    foreach (Button button2 in array2)
+                    foreach (Button button in FindObjectsOfType<Button>())
                     {
-                        button2.enabled = true;
+                        button.enabled = true;
                     }
                     // isShowNextAd is cleared here only when the adapter calls afterShowAd. If the
                     // ad never reaches that callback, the flag stays set and the next Awake rolls
@@ -150,15 +145,14 @@ public class managergaming : MonoBehaviour
                 };
                 // The listener setters are chained, each returning the listener. The dismissed
                 // setter is used by its name as it stands.
-                instance.showInterstitial(adapterListener.setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(rewardComplete)
+                AndroidAdapter.instance.showInterstitial(new AdapterListener().setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(rewardComplete)
                     .setewardDismissed(rewardDismissed));
             }
             else
             {
-                Button[] array3 = FindObjectsOfType<Button>();
-                foreach (Button button3 in array3)
+                foreach (Button button in FindObjectsOfType<Button>())
                 {
-                    button3.enabled = true;
+                    button.enabled = true;
                 }
                 GameDateManager.instance.isShowNextAd = false;
             }
@@ -2110,13 +2104,10 @@ public class managergaming : MonoBehaviour
     {
         // Buttons stay disabled until afterShowAd re-enables them. If the adapter never calls it,
         // they stay disabled.
-        Button[] array = FindObjectsOfType<Button>();
-        foreach (Button button in array)
+        foreach (Button button in FindObjectsOfType<Button>())
         {
             button.enabled = false;
         }
-        AndroidAdapter instance = AndroidAdapter.instance;
-        AdapterListener adapterListener = new AdapterListener();
         // This is the same pause and sound handling as the interstitial in Awake. isPlay is
         // overwritten with the current setting each time.
         Action beforeShowAd = delegate
@@ -2130,10 +2121,9 @@ public class managergaming : MonoBehaviour
         {
             Time.timeScale = 1f;
             PlayerPrefs.SetInt("isPlaySound", isPlay);
-            Button[] array2 = FindObjectsOfType<Button>();
-            foreach (Button button2 in array2)
+            foreach (Button button in FindObjectsOfType<Button>())
             {
-                button2.enabled = true;
+                button.enabled = true;
             }
         };
         // The reward sets time back to 1 itself, so play resumes whichever callback runs first.
@@ -2152,7 +2142,7 @@ public class managergaming : MonoBehaviour
             AndroidAdapter.instance.AdFiled();
         };
         // The reward-complete slot receives the hint-reveal action.
-        instance.showReward(adapterListener.setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(action)
+        AndroidAdapter.instance.showReward(new AdapterListener().setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(action)
             .setewardDismissed(rewardDismissed));
     }
 
@@ -2211,8 +2201,7 @@ public class managergaming : MonoBehaviour
         {
             // The new scene's Start reads this value to pick the level object. For example,
             // currentlvl 7 becomes 8, and the reloaded scene activates lvls[8].
-            int value = PlayerPrefs.GetInt("currentlvl") + 1;
-            PlayerPrefs.SetInt("currentlvl", value);
+            PlayerPrefs.SetInt("currentlvl", PlayerPrefs.GetInt("currentlvl") + 1);
             // SceneManager.LoadScene does not switch scenes in the middle of this call. The rest
             // of Next still runs in the current scene, so the "Level" update and the cannext block
             // below still take effect.
