@@ -60,9 +60,9 @@ public class linedraw : MonoBehaviour
 	}
 	public void updateline()
 	{
-		var temp = linepos.ToArray();
-		line.positionCount = temp.Length;
-		line.SetPositions(temp);
+		var points = linepos.ToArray();
+		line.positionCount = points.Length;
+		line.SetPositions(points);
 	}
 
 	public void checkifwinorlose()
@@ -72,13 +72,13 @@ public class linedraw : MonoBehaviour
 		// once, however many line points pass near it.
 		for (var j = 0; j < manager.currentlvl.transform.GetChild(1).gameObject.transform.childCount; j++)
 		{
-			GameObject tempobj = manager.currentlvl.transform.GetChild(1).gameObject.transform.GetChild(j).gameObject;
+			GameObject target = manager.currentlvl.transform.GetChild(1).gameObject.transform.GetChild(j).gameObject;
 
 			for (var i = 0; i < linepos.Count; i++)
 			{
 				// A target counts when any point lies within 0.2 world units, measured in x and y
 				// only.
-				if (Vector2.Distance(tempobj.transform.position, linepos[i]) < 0.2f)
+				if (Vector2.Distance(target.transform.position, linepos[i]) < 0.2f)
 				{
 					sumtruepos++;
 					break;

@@ -143,8 +143,7 @@ public class managergaming : MonoBehaviour
                 Action rewardDismissed = delegate
                 {
                 };
-                // The listener setters are chained, each returning the listener. The dismissed
-                // setter is used by its name as it stands.
+                // The listener setters are chained, each returning the listener.
                 AndroidAdapter.instance.showInterstitial(new AdapterListener().setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(rewardComplete)
                     .setewardDismissed(rewardDismissed));
             }
@@ -215,7 +214,7 @@ public class managergaming : MonoBehaviour
             MenuPanel.SetActive(false);
             // Completion hides every hint outline, including outlines revealed by a rewarded ad.
             // The hint button is removed for the rest of the level.
-            hintunlock();
+            hidehints();
             hintBtn.SetActive(false);
             // This runs on every frame while truelogo is active, so each frame schedules another
             // showEnd. All of them only activate EndPanel, so the panel appears 1.5 seconds after
@@ -2129,20 +2128,19 @@ public class managergaming : MonoBehaviour
         // The reward sets time back to 1 itself, so play resumes whichever callback runs first.
         // The hint button and its child are hidden so the reward cannot be claimed twice in one
         // level.
-        Action action = delegate
+        Action rewardComplete = delegate
         {
             Time.timeScale = 1f;
             hintBtn.transform.GetChild(0).gameObject.SetActive(false);
             hintBtn.SetActive(false);
-            hintlock();
+            showhints();
         };
         Action rewardDismissed = delegate
         {
             // A dismissed or failed reward only reports to the adapter, and no outlines are shown.
             AndroidAdapter.instance.AdFiled();
         };
-        // The reward-complete slot receives the hint-reveal action.
-        AndroidAdapter.instance.showReward(new AdapterListener().setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(action)
+        AndroidAdapter.instance.showReward(new AdapterListener().setBeforeShowAd(beforeShowAd).setAfterShowAd(afterShowAd).setRewardComplete(rewardComplete)
             .setewardDismissed(rewardDismissed));
     }
 
@@ -2150,7 +2148,7 @@ public class managergaming : MonoBehaviour
     /// Turns on the SpriteRenderer of every child under child 1 of the current level. A level with
     /// no outline children is left unchanged.
     /// </summary>
-    private void hintlock()
+    private void showhints()
     {
         // The child count is read once, and every child must carry a SpriteRenderer, or the loop
         // stops with an exception.
@@ -2162,10 +2160,10 @@ public class managergaming : MonoBehaviour
     }
 
     /// <summary>
-    /// This is the opposite of hintlock: every outline renderer under child 1 is turned off. Update
-    /// calls it on each frame once the level is complete.
+    /// This is the opposite of showhints: every outline renderer under child 1 is turned off.
+    /// Update calls it on each frame once the level is complete.
     /// </summary>
-    private void hintunlock()
+    private void hidehints()
     {
         int childCount = currentlvl.transform.GetChild(1).gameObject.transform.childCount;
         for (int i = 0; i < childCount; i++)
